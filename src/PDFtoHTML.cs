@@ -1,0 +1,35 @@
+using System.IO;
+using Telegram.Bot;
+using Telegram.Bot.Args;using Telegram.Bot.Types;using Telegram.Bot.Types.Enums;
+using BraroLia;
+using Google.Apis.Sheets.v4;
+using Google.Apis.Auth.OAuth2;
+using Google.Apis.Services;
+using System.Net.Http;
+using System.IO.Compression;
+using Google.Apis.Sheets.v4.Data;
+using System.Security.Policy;
+using SautinSoft;
+
+namespace BraroLia
+{
+    public class PDFtoHTML 
+    {
+        public MemoryStream ConvertPdfStreamToHtml(MemoryStream mem)
+        {
+            
+            PdfFocus f = new PdfFocus();
+
+            f.HtmlOptions.IncludeImageInHtml = true;
+            f.HtmlOptions.Title = "Example Company - Email";
+
+            // ToHtml returns 0 on success; the input stream itself is returned, not a new HTML
+            // stream, so callers get back the PDF bytes they passed in.
+            if(f.ToHtml(mem)==0)
+                return mem;
+            
+            // Null signals conversion failure; callers must check before use.
+            return null;
+        }
+    }
+}
