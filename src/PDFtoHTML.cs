@@ -2,12 +2,10 @@ using System.IO;
 using Telegram.Bot;
 using Telegram.Bot.Args;using Telegram.Bot.Types;using Telegram.Bot.Types.Enums;
 using BraroLia;
-using Google.Apis.Sheets.v4;
 using Google.Apis.Auth.OAuth2;
 using Google.Apis.Services;
 using System.Net.Http;
 using System.IO.Compression;
-using Google.Apis.Sheets.v4.Data;
 using System.Security.Policy;
 using SautinSoft;
 
@@ -24,7 +22,7 @@ namespace BraroLia
             f.HtmlOptions.Title = "Example Company - Email";
 
             // ToHtml returns 0 on success; the input stream itself is returned, not a new HTML
-            // stream, so callers get back the PDF bytes they passed in.
+            // stream: ToHtml writes the HTML over the PDF in it.
             if(f.ToHtml(mem)==0)
                 return mem;
             
