@@ -20,6 +20,7 @@ namespace BraroLia
 
             f.HtmlOptions.IncludeImageInHtml = true;
             f.HtmlOptions.Title = "Example Company - Email";
+            f.OpenPdf(mem);
 
             // ToHtml returns 0 on success; the input stream itself is returned, not a new HTML
             // stream: ToHtml writes the HTML over the PDF in it.
